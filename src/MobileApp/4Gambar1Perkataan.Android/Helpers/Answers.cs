@@ -13,7 +13,7 @@ namespace _4Gambar1Perkataan.Helpers
 
         static Dictionary<string, List<string>> getAnswers()
         {
-            var CodePackAnswers = new Dictionary<string, List<string>>
+            return new Dictionary<string, List<string>>
             {
                 { "level1_1", new List<string>{"TIKET"}},
                 { "level1_2", new List<string>{"REDUP"}},
@@ -266,8 +266,6 @@ namespace _4Gambar1Perkataan.Helpers
                 { "level5_49", new List<string>{"ROMANTIK"}},
                 { "level5_50", new List<string>{"SPEKTRUM"}}
             };
-
-            return CodePackAnswers;
         }
     }
 }
